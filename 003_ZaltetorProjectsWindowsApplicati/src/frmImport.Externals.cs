@@ -1,0 +1,6 @@
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmImport : frmBase
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+
+    public partial class frmLoginCheck : frmBase
+    {
+    }
+}

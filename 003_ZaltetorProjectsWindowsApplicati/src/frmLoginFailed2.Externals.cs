@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using PluginServices;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmLoginFailed2 : frmBase
+    {
+    }
+}

@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
+using ComponentFactory.Krypton.Toolkit;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmLoginGoogleRequired : frmBase
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+using PluginServices;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmPostBulkVideoResponses : frmBase
+    {
+    }
+}

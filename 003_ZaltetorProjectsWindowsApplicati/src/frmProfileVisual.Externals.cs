@@ -1,0 +1,14 @@
+using System.Drawing.Drawing2D;
+using System.Windows.Forms;
+using PluginServices;
+using Zaltetor.Projects.Libraries.YouTubeLib;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
+using ComponentFactory.Krypton.Toolkit;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmProfileVisual : frmBase
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Windows.Forms;
+using PluginServices;
+using Google.GData.YouTube;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
+using Zaltetor.Projects.Libraries.YouTubeLib;
+using ComponentFactory.Krypton.Toolkit;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmSelectVideos : frmBase
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using PluginServices;
+using ColdDay.NET.MsgBox;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
+using Infragistics.Win.UltraWinGrid;
+using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;
+using Infragistics.Win.Misc;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public partial class frmSendingStatus : frmBase
+    {
+    }
+}

@@ -1,0 +1,19 @@
+/*
+ * Account levels stored as integers 1, 10 and 100 (hex 0x1, 0xA, 0x64); any other stored number
+ * casts to an unnamed value.
+ */
+namespace Zaltetor.Projects.Libraries.YouTubeLib.Data
+{
+    /// <summary>
+    /// Enum for the different types of YouTube account types within the app databases.
+    /// CMC - Comment Miner
+    /// RMC - Retriever
+    /// </summary>
+
+    public enum AccountTypes
+    {
+        Personal = 0x1,
+        Power = 0xA,
+        Professional = 0x64
+    }
+}

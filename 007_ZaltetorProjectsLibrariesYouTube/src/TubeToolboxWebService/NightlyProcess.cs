@@ -1,0 +1,12 @@
+namespace Zaltetor.Projects.Libraries.YouTubeLib.TubeToolboxWebService
+{
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.4927")]
+    public delegate void NightlyProcessCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
+}
