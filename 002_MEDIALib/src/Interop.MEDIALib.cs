@@ -11,6 +11,7 @@ namespace MEDIALib {
     /// </summary>
     [TypeLibType(TypeLibTypeFlags.FHidden)]
     [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    [ComImport]
     [Guid("81C410CC-F6B7-4B8A-88DD-BA3EE5CF8760")]
     public interface _DMedia {
         /// <summary>
@@ -97,6 +98,142 @@ namespace MEDIALib {
         [DispId(-552)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void AboutBox();
+        
+        [DispId(1)]
+        PlayStateMode PlayState {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(2)]
+        WindowFitMode DisplayMode {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(3)]
+        int MediaPositionLong {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(4)]
+        TimeFormatMode TimeFormat {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(5)]
+        MediaTypeMode MediaType {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(6)]
+        int MediaLength {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(7)]
+        int Volume {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(8)]
+        int VideoWidth {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(9)]
+        int VideoHeight {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(10)]
+        int MCIDevID {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(11)]
+        bool Mute {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+        
+        [DispId(12)]
+        double AdvancePercent {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+            set;
+        }
+    }
+    
+    [ComImport, Guid("983A604E-70AA-4A01-B3DF-D62491607C68")]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
+    public interface _DMediaEvents
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-600)]
+        void Click();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-601)]
+        void DblClick();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-607)]
+        void MouseUp(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-606)]
+        void MouseMove(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(-608)]
+        void Error(short Number, [MarshalAs(UnmanagedType.BStr)] ref string Description, int Scode, [MarshalAs(UnmanagedType.BStr)] string Source, [MarshalAs(UnmanagedType.BStr)] string HelpFile, int HelpContext, ref bool CancelDisplay);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        void Finished();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(2)]
+        void FileLoaded();
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(3)]
+        void MediaPosition([MarshalAs(UnmanagedType.BStr)] string TimeLength, int Position);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(4)]
+        void VUPeakLevel(short nChannels, short leftMeter, short rightMeter);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(5)]
+        void CDMute(bool bMuteFlag);
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(6)]
+        void CDVolume(int lVolume);
     }
     
     //
@@ -784,11 +921,32 @@ namespace MEDIALib {
         }
         
         /// <summary>
+        /// Unadvises every helper still registered and releases the connection point; a failing
+        /// COM call is ignored, since it runs from the finalizer too.
+        /// </summary>
+        ~_DMediaEvents_EventProvider() {
+            this.Cleanup();
+        }
+        
+        private void Cleanup() {
+            try {
+                if ((this.m_ConnectionPoint != null)) {
+                    foreach (_DMediaEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers) {
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception) {
+            }
+        }
+        
+        /// <summary>
         /// Runs the finalizer's cleanup at once and then stops the GC from running it again, so the
         /// cleanup happens only once per provider.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
     }
@@ -955,6 +1113,102 @@ namespace MEDIALib {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
         
+        [DispId(1)]
+        public virtual extern PlayStateMode PlayState {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(2)]
+        public virtual extern WindowFitMode DisplayMode {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(3)]
+        public virtual extern int MediaPositionLong {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(4)]
+        public virtual extern TimeFormatMode TimeFormat {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(5)]
+        public virtual extern MediaTypeMode MediaType {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(6)]
+        public virtual extern int MediaLength {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(7)]
+        public virtual extern int Volume {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(8)]
+        public virtual extern int VideoWidth {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(9)]
+        public virtual extern int VideoHeight {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(10)]
+        public virtual extern int MCIDevID {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(11)]
+        public virtual extern bool Mute {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispId(12)]
+        public virtual extern double AdvancePercent {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void add_Click(_DMediaEvents_ClickEventHandler value);
         
@@ -1023,37 +1277,48 @@ namespace MEDIALib {
     }
     
     // Delegates to be used as typesafe callbacks
+    [ComVisible(false)]
     public delegate void _DMediaEvents_ClickEventHandler();
     
     // Delegates to be used as typesafe callbacks
+    [ComVisible(false)]
     public delegate void _DMediaEvents_DblClickEventHandler();
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_MouseUpEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_MouseMoveEventHandler(short Button, short Shift, int x, int y);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_MouseMoveEventHandler(short Button, short Shift, [ComAliasName("stdole.OLE_XPOS_PIXELS")] int x, [ComAliasName("stdole.OLE_YPOS_PIXELS")] int y);
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_ErrorEventHandler(short MediaError, [MarshalAs(UnmanagedType.BStr)] [In] ref string ErrorDetails, int hr, string a, string b, int line, ref bool bContinue);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_ErrorEventHandler(short Number, [MarshalAs(UnmanagedType.BStr)] ref string Description, int Scode, [MarshalAs(UnmanagedType.BStr)] string Source, [MarshalAs(UnmanagedType.BStr)] string HelpFile, int HelpContext, ref bool CancelDisplay);
     
     // Delegates to be used as typesafe callbacks
+    [ComVisible(false)]
     public delegate void _DMediaEvents_FinishedEventHandler();
     
     // Delegates to be used as typesafe callbacks
+    [ComVisible(false)]
     public delegate void _DMediaEvents_FileLoadedEventHandler();
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_MediaPositionEventHandler(string MediaFilePlaying, [MarshalAs(UnmanagedType.I4)] [In] int Position);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_MediaPositionEventHandler([MarshalAs(UnmanagedType.BStr)] string TimeLength, int Position);
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_VUPeakLevelEventHandler(short Channel, short VULevel, short peakLevel);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_VUPeakLevelEventHandler(short nChannels, short leftMeter, short rightMeter);
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_CDMuteEventHandler(bool bMute);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_CDMuteEventHandler(bool bMuteFlag);
     
     // Delegates to be used as typesafe callbacks
-    public delegate void _DMediaEvents_CDVolumeEventHandler([MarshalAs(UnmanagedType.I4)] [In] int nVolume);
+    [ComVisible(false)]
+    public delegate void _DMediaEvents_CDVolumeEventHandler(int lVolume);
     
     [Guid("0F280ED0-C1D5-11D6-BDBC-0050BA84EC14")]
     public enum MediaTypeMode {

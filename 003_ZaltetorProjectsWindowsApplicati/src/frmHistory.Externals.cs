@@ -1,10 +1,8 @@
 using YouTubeLib = Zaltetor.Projects.Libraries.YouTubeLib;
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using Infragistics.Win.UltraWinGrid;
 
 namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
 {

@@ -7,17 +7,12 @@
  */
 using YouTubeLib = Zaltetor.Projects.Libraries.YouTubeLib;
 using System.Windows.Forms;
-using PluginServices;
-using Google.GData.YouTube;
-using ColdDay.NET.MsgBox;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using System.Web;
 using System.Security.Cryptography;
-using ColdDay.NET;
 using Zaltetor.Projects.Libraries.YouTubeLib;
-using Infragistics.Win.UltraWinGrid;
 using System.Xml.Serialization;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;
 using ComponentFactory.Krypton.Toolkit;

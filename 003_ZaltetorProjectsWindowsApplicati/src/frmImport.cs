@@ -7,7 +7,6 @@ using System.Web;
 using System.Windows.Forms;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.Libraries.YouTubeLib;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;

@@ -4,8 +4,6 @@
  * set them directly.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;

@@ -6,11 +6,8 @@
  * LoginResult carries one of them with a message string.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using System.Threading;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using Google.GData.YouTube;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.TubeToolboxWebservicesSecure;
 using ComponentFactory.Krypton.Toolkit;

@@ -3,7 +3,6 @@
  * other state, so everything it shows comes from its labels' text.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 

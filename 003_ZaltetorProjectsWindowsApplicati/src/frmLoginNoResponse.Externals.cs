@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using ComponentFactory.Krypton.Toolkit;

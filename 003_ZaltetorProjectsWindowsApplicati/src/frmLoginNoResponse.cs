@@ -3,8 +3,6 @@
  * a KryptonPanel, with no fields of its own that carry data.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using ComponentFactory.Krypton.Toolkit;

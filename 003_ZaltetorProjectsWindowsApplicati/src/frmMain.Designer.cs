@@ -185,6 +185,33 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
         internal LinkLabel linkLabel10;
         internal KryptonButton kryptonButton7;
         internal TubeToolboxService webService;
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.browserFunctions = new BrowserFunctions();
+            this.dataGridVideos = new DataGridView();
+            this.label1 = new Label();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridVideos)).BeginInit();
+            this.SuspendLayout();
+            this.dataGridVideos.AllowUserToAddRows = false;
+            this.dataGridVideos.Columns.Add("ID", "ID");
+            this.dataGridVideos.Columns.Add("Username", "Username");
+            this.dataGridVideos.Dock = DockStyle.Fill;
+            this.dataGridVideos.MultiSelect = false;
+            this.dataGridVideos.Name = "dataGridVideos";
+            this.dataGridVideos.ReadOnly = true;
+            this.dataGridVideos.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.label1.Dock = DockStyle.Bottom;
+            this.label1.Name = "label1";
+            this.ClientSize = new System.Drawing.Size(640, 480);
+            this.Controls.Add(this.dataGridVideos);
+            this.Controls.Add(this.label1);
+            this.Name = "frmMain";
+            this.Text = "Tube Toolbox";
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridVideos)).EndInit();
+            this.ResumeLayout(false);
+        }
         public string SelectedUsername
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

@@ -6,13 +6,10 @@
  */
 using System.Windows.Forms;
 using System.Xml.Serialization;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using ColdDay.NET.MsgBox;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.Libraries.YouTubeLib;
-using Google.GData.YouTube;
 using System.Web.UI.WebControls;
 using ComponentFactory.Krypton.Toolkit;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Properties;

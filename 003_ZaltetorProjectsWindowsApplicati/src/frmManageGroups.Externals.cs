@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Infragistics.Win.UltraWinTabControl;

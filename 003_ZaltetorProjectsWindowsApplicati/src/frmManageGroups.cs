@@ -4,7 +4,6 @@
  * public flag, Changed, which whoever showed the form can read after it closes.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Infragistics.Win.UltraWinTabControl;

@@ -5,15 +5,11 @@
  * so the form's state is whatever its controls hold.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using System.Xml.Serialization;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.Libraries.YouTubeLib;
-using ColdDay.NET;
-using Google.GData.YouTube;
 using ComponentFactory.Krypton.Toolkit;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Properties;
 

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 
 namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms

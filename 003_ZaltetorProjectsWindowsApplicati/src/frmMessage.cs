@@ -3,8 +3,6 @@
  * runs on the UI thread and so can change the labels directly.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 
 namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms

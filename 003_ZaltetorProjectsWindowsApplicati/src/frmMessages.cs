@@ -5,9 +5,6 @@
  * names the two kinds of text, Comments and Messages.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;

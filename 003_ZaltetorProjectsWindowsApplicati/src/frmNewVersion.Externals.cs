@@ -1,9 +1,7 @@
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using System.Data.SqlServerCe;
-using Google.GData.YouTube;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -3,11 +3,9 @@
  * picture box and one Krypton button on panels.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using System.Data.SqlServerCe;
-using Google.GData.YouTube;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using ComponentFactory.Krypton.Toolkit;
 

@@ -3,7 +3,6 @@
  * lives in that control rather than in fields of the form.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;

@@ -4,7 +4,6 @@
  */
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;

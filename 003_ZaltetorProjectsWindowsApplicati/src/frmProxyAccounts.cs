@@ -3,10 +3,8 @@
  * state beyond these controls.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Properties;
 
 namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms

@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 

@@ -3,9 +3,6 @@
  * and one Krypton button.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using ComponentFactory.Krypton.Toolkit;

@@ -5,7 +5,6 @@
 using System.Windows.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using ColdDay.NET.MsgBox;
 using ComponentFactory.Krypton.Toolkit;
 
 namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms

@@ -50,6 +50,40 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
         internal Infragistics.Win.Misc.UltraGroupBox ultraGroupBox2;
         internal Infragistics.Win.Misc.UltraGroupBox ultraGroupBox3;
         internal bool statusFlag2;
+
+        public frmSelectRecipients()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.chkLists = new CheckedListBox();
+            this.button1 = new Button();
+            this.button2 = new Button();
+            this.SuspendLayout();
+            this.chkLists.CheckOnClick = true;
+            this.chkLists.Location = new System.Drawing.Point(12, 12);
+            this.chkLists.Name = "chkLists";
+            this.chkLists.Size = new System.Drawing.Size(236, 124);
+            this.button1.DialogResult = DialogResult.OK;
+            this.button1.Location = new System.Drawing.Point(12, 145);
+            this.button1.Name = "button1";
+            this.button1.Text = "OK";
+            this.button2.DialogResult = DialogResult.Cancel;
+            this.button2.Location = new System.Drawing.Point(93, 145);
+            this.button2.Name = "button2";
+            this.button2.Text = "Cancel";
+            this.AcceptButton = this.button1;
+            this.CancelButton = this.button2;
+            this.ClientSize = new System.Drawing.Size(260, 180);
+            this.Controls.Add(this.chkLists);
+            this.Controls.Add(this.button1);
+            this.Controls.Add(this.button2);
+            this.Name = "frmSelectRecipients";
+            this.Text = "Select Recipients";
+            this.ResumeLayout(false);
+        }
         public string SelectedList
         {
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

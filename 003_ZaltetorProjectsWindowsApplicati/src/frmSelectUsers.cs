@@ -5,8 +5,6 @@
  * SelectedItems.
  */
 using System.Windows.Forms;
-using PluginServices;
-using Google.GData.YouTube;
 using System.Threading;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;

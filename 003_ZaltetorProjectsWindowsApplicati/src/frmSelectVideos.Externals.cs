@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
-using Google.GData.YouTube;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.Libraries.YouTubeLib;

@@ -5,8 +5,6 @@
  * in the assembly can read or set.
  */
 using System.Windows.Forms;
-using PluginServices;
-using Google.GData.YouTube;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.Libraries.YouTubeLib;

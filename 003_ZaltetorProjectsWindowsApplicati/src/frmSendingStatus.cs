@@ -6,11 +6,8 @@
  * so its handler can refresh the grid directly.
  */
 using System.Windows.Forms;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using Infragistics.Win.UltraWinGrid;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;
 using Infragistics.Win.Misc;
 using System.ComponentModel;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;
 using ComponentFactory.Krypton.Toolkit;

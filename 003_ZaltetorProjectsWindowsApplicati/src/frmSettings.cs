@@ -3,7 +3,6 @@
  * boxes, labels and four Krypton buttons on a KryptonPanel.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls;
 using ComponentFactory.Krypton.Toolkit;

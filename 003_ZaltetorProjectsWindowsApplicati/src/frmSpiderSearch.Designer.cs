@@ -42,6 +42,33 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
         internal RadioButton radioShowItemsWith;
         internal Label lblAndUppercaseLetterOrNumber;
         internal RadioButton rdoShowItemsWithout;
+
+        public frmSpiderSearch()
+        {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent()
+        {
+            this.checkDontIncludeExcludedAccounts = new CheckBox();
+            this.btnOk = new KryptonButton();
+            this.SuspendLayout();
+            this.checkDontIncludeExcludedAccounts.Location = new System.Drawing.Point(12, 12);
+            this.checkDontIncludeExcludedAccounts.Name = "checkDontIncludeExcludedAccounts";
+            this.checkDontIncludeExcludedAccounts.Size = new System.Drawing.Size(236, 24);
+            this.checkDontIncludeExcludedAccounts.Text = "Don't include excluded accounts";
+            this.btnOk.DialogResult = DialogResult.OK;
+            this.btnOk.Location = new System.Drawing.Point(12, 45);
+            this.btnOk.Name = "btnOk";
+            this.btnOk.Text = "OK";
+            this.AcceptButton = this.btnOk;
+            this.ClientSize = new System.Drawing.Size(260, 80);
+            this.Controls.Add(this.checkDontIncludeExcludedAccounts);
+            this.Controls.Add(this.btnOk);
+            this.Name = "frmSpiderSearch";
+            this.Text = "Spider Search";
+            this.ResumeLayout(false);
+        }
         public bool ExcludeFromAllAccounts
         {
             [MethodImpl(MethodImplOptions.NoInlining)]

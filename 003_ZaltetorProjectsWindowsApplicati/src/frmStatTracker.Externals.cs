@@ -1,8 +1,6 @@
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using Zaltetor.Projects.WindowsApplications.TubeToolbox.StatTrackerWebservicesSecure;
 using System.Web.Security;
 using Zaltetor.Projects.Libraries.YouTubeLib;
 using ComponentFactory.Krypton.Toolkit;

@@ -3,10 +3,8 @@
  * on that panel.
  */
 using System.Windows.Forms;
-using PluginServices;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
-using Zaltetor.Projects.WindowsApplications.TubeToolbox.StatTrackerWebservicesSecure;
 using System.Web.Security;
 using System.ComponentModel;
 using Zaltetor.Projects.Libraries.YouTubeLib;

@@ -4,15 +4,12 @@
  * parameters, and m_bAborted is a bool flag.
  */
 using System.Windows.Forms;
-using Google.GData.YouTube;
 using System.Data.SqlServerCe;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Classes;
 using System.ComponentModel;
 using System.Web.Security;
 using Zaltetor.Projects.Libraries.YouTubeLib;
-using PluginServices;
-using ColdDay.NET.MsgBox;
 using ComponentFactory.Krypton.Toolkit;
 using Zaltetor.Projects.WindowsApplications.TubeToolbox.Properties;
 

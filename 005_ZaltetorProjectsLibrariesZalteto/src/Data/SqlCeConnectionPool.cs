@@ -13,14 +13,15 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Data {
         internal static string databasePath = @"\Statistics.sdf";
         /// <summary>
         /// Format template whose {0} is filled with databasePath by ConnectionString; it sets pool
-        /// bounds 5 to 15 and encryption.
+        /// bounds 5 to 15 and encryption. The "." before {0} makes it name the same file as
+        /// FileLocation.
         /// </summary>
-        internal static string databasePassword = "Data Source={0};min pool size=5;max pool size=15;Encrypt=TRUE";
+        internal static string databasePassword = "Data Source=.{0};min pool size=5;max pool size=15;Encrypt=TRUE";
         /// <summary>
         /// Returned as sDataDirectory, so FileLocation joins this with databasePath into
-        /// @".\Statistics.sdf\Statistics.sdf".
+        /// @".\Statistics.sdf", in the working directory.
         /// </summary>
-        internal static string databaseUser = @".\Statistics.sdf";
+        internal static string databaseUser = @".";
         internal static string databaseServer = "ErrorBase.txt";
         internal static bool corruptionDetected;
         internal static bool connectionValidated;
@@ -60,7 +61,7 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Data {
         }
 
         /// <summary>
-        /// Yields "Data Source=\Statistics.sdf;min pool size=5;max pool size=15;Encrypt=TRUE" with
+        /// Yields "Data Source=.\Statistics.sdf;min pool size=5;max pool size=15;Encrypt=TRUE" with
         /// the current values.
         /// </summary>
         public static string ConnectionString {

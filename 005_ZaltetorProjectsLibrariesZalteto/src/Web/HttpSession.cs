@@ -42,6 +42,68 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Web {
         internal string headerText;
 
         /// <summary>
+        /// GETs the page with this session's cookies, user agent and timeout, through the static
+        /// proxy when one is set. Failures come back in the result, under the error texts that
+        /// HttpNavigationResult checks.
+        /// </summary>
+        public HttpNavigationResult Get(string url) {
+            HttpNavigationResult result = new HttpNavigationResult();
+            try {
+                HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
+                request.Method = GetMethod;
+                request.UserAgent = CurrentUserAgent;
+                request.Accept = AcceptedMimeTypes;
+                request.Timeout = RequestTimeout;
+                request.AutomaticDecompression = DecompressionMethods.GZip | DecompressionMethods.Deflate;
+                if (cookieContainer == null)
+                    cookieContainer = new CookieContainer();
+                request.CookieContainer = cookieContainer;
+                if (Static_IP_Address != "") {
+                    WebProxy proxy = new WebProxy(Static_IP_Address, Static_IP_Port);
+                    if (Static_IP_Username != "")
+                        proxy.Credentials = new NetworkCredential(Static_IP_Username, Static_IP_Password);
+                    request.Proxy = proxy;
+                }
+                using (HttpWebResponse response = (HttpWebResponse)request.GetResponse())
+                using (System.IO.StreamReader reader = new System.IO.StreamReader(response.GetResponseStream())) {
+                    result.ResponseHtml = reader.ReadToEnd();
+                }
+                result.ResultType = ResultTypes.Success;
+                result.ResultMessage = ResultMessages.Success;
+            }
+            catch (System.Exception ex) {
+                result.HasException = true;
+                result.ResultType = ResultTypes.Error;
+                result.ResultMessage = ResultMessages.Failure;
+                result.ErrorMessage = ErrorText(ex);
+            }
+            return result;
+        }
+
+        private static string ErrorText(System.Exception ex) {
+            WebException webException = ex as WebException;
+            if (webException == null)
+                return ex.Message;
+            HttpWebResponse response = webException.Response as HttpWebResponse;
+            if (response != null) {
+                switch (response.StatusCode) {
+                    case HttpStatusCode.ProxyAuthenticationRequired: return "402 - Must Authenticate with Proxy";
+                    case HttpStatusCode.NotFound: return "404 - Page not Found";
+                    case HttpStatusCode.MethodNotAllowed: return "405 – Method Not Allowed";
+                    case HttpStatusCode.InternalServerError: return "500 - Internal Server Error";
+                    case HttpStatusCode.BadGateway: return "502 - Bad Gateway";
+                    case HttpStatusCode.ServiceUnavailable: return "503 - Service Unavailable";
+                    default: return "703 - HttpException";
+                }
+            }
+            if (webException.Status == WebExceptionStatus.ConnectionClosed)
+                return "604 - Connection Closed";
+            if (webException.InnerException is SocketException || webException.Status == WebExceptionStatus.ConnectFailure)
+                return "705 - SocketException";
+            return "703 - HttpException";
+        }
+
+        /// <summary>
         /// Headers to be sent to the server.
         /// </summary>
         public string Headers {

@@ -10,6 +10,13 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Web {
         /// control and needs an STA thread.
         /// </summary>
         internal static WebBrowser Browser = new WebBrowser();
+
+        /// <summary>
+        /// Opens the address in the shared browser control.
+        /// </summary>
+        public void NavigateTo(string url) {
+            Browser.Navigate(url);
+        }
     }
 
     public class WebUtilities {
@@ -20,6 +27,15 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Web {
         [DllImport("WININET", EntryPoint = "InternetGetConnectedState", CharSet = CharSet.Auto)]
         [MethodImpl(MethodImplOptions.NoInlining)]
         private static extern bool GetConnectedState(ref ConnectionStateFlags p0, int p1);
+
+        /// <summary>
+        /// The kinds of connection reported, such as "Lan" or "Modem, Proxy", or "Offline" when
+        /// there is none.
+        /// </summary>
+        public static string GetConnectionType() {
+            ConnectionStateFlags flags = 0;
+            return GetConnectedState(ref flags, 0) ? flags.ToString() : "Offline";
+        }
 
         // Método compartilhado para verificar se a internet está conectada.
         [Flags]

@@ -7,6 +7,7 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.TubeToolboxWebservic
     using System.Xml.Serialization;
     using System.ComponentModel;
     using System.Runtime.CompilerServices;
+    using Zaltetor.Projects.Libraries.YouTubeLib.TubeToolboxWebService;
     
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.5420")]
@@ -15,6 +16,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.TubeToolboxWebservic
     public class ApplicationProfileCreateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         internal object[] results;
+        
+        internal ApplicationProfileCreateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public ApplicationCreateProfileResultTypes Result {
@@ -32,6 +38,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.TubeToolboxWebservic
     public class ApplicationProfileSignInCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         internal object[] results;
+        
+        internal ApplicationProfileSignInCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public ApplicationProfileSignInResult Result {
@@ -86,6 +97,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.TubeToolboxWebservic
     public class GetLatestVersionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
         
         internal object[] results;
+        
+        internal GetLatestVersionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
         
         /// <remarks/>
         public VersionDetails Result {

@@ -1,0 +1,8 @@
+using System.Windows.Forms;
+
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Controls
+{
+    public class SelectRecipientsControl : UserControl
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
+{
+    public class frmHide : frmBase
+    {
+    }
+}
