@@ -143,7 +143,9 @@ namespace TubeToolbox.Tests
                 Assert.Equal("", AppVariables.youTubeAPI.GetEmail());
 
                 AppVariables.account.Email = "known@example.com";
+                requested = null;
                 AppFunctions.GetEmail();
+                Assert.Null(requested);
             }
             finally
             {
