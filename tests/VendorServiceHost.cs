@@ -10,7 +10,7 @@ namespace TubeToolbox.Tests
     internal static class VendorServiceHost
     {
         internal static readonly string UpgradeFolder = Path.Combine(Path.GetTempPath(), "upgrade-" + Guid.NewGuid().ToString("N"));
-        internal static readonly string RecordFile = Path.Combine(UpgradeFolder + "-record.txt");
+        internal static readonly string RecordFile = UpgradeFolder + "-record.txt";
 
         static VendorServiceHost()
         {

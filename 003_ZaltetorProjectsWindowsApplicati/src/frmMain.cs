@@ -49,27 +49,27 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
 
         internal void FavoritesLoaded(List<GroupMember> items)
         {
-            ShowItems(delFavoritesLoaded, items);
+            ShowItems(items);
         }
 
         internal void SubsLoaded(List<GroupMember> items)
         {
-            ShowItems(delSubscriptionsLoaded, items);
+            ShowItems(items);
         }
 
         internal void PlaylistsLoaded(List<GroupMember> items)
         {
-            ShowItems(delPlaylistsLoaded, items);
+            ShowItems(items);
         }
 
         /// <summary>
         /// Replaces the grid's rows with the items, one row each, on the window's own thread.
         /// </summary>
-        private void ShowItems(CommonStuffLoaded loaded, List<GroupMember> items)
+        private void ShowItems(List<GroupMember> items)
         {
             if (InvokeRequired)
             {
-                Invoke(loaded, items);
+                Invoke(new CommonStuffLoaded(ShowItems), items);
                 return;
             }
             dataGridVideos.Rows.Clear();
