@@ -71,7 +71,7 @@ namespace TubeToolbox.Tests
 
             Assert.All(parts.Take(8), p => Assert.Equal("alex", p));
             Assert.Equal(new[] { "samuser", "samuser", "Cats", "Cats" }, parts.Skip(8).Take(4));
-            Assert.True(DateTime.TryParseExact(parts[12], "MMM dd, yyyy hh:mm:ss", null, System.Globalization.DateTimeStyles.None, out _));
+            Assert.True(DateTime.TryParseExact(parts[12], "MMM dd, yyyy HH:mm:ss", null, System.Globalization.DateTimeStyles.None, out _));
             from.Channel = "SamChannel";
             Assert.Equal("SamChannel", AppFunctions.ReplacePlaceholders("#Cn#", "alex", from, "Cats"));
         }

@@ -953,10 +953,11 @@ namespace MEDIALib {
     
     /// <summary>
     /// One add_/remove_ pair per control event. _DMediaEvents_EventProvider implements them by
-    /// advising one sink helper per handler.
+    /// advising one sink helper per handler; ComEventInterface ties the pairs to the source
+    /// interface and that provider, so a call through Media reaches the provider.
     /// </summary>
-    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
-    [Guid("41A6FF6E-4D11-4BA2-8F43-F15A07EA7223")]
+    [ComEventInterface(typeof(_DMediaEvents), typeof(_DMediaEvents_EventProvider))]
+    [ComVisible(false)]
     public interface _DMediaEvents_Event {
         
         /// <summary>

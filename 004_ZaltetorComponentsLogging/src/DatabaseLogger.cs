@@ -238,8 +238,7 @@ namespace Zaltetor.Components.Logging
             {
                 columnNames.Append(this.ExceptionColumnName + ", ");
 
-                // Remove single quotes from the text
-                string exceptionText = (IncludeExceptionMessageOnly ? exception.Message : exception.ToString()).Replace("'", "");
+                string exceptionText = IncludeExceptionMessageOnly ? exception.Message : exception.ToString();
 
                 // Trim the string if the lenfth is larger than the column length
                 exceptionText = (this.ExceptionColumnSize > 0 && exceptionText.Length > this.ExceptionColumnSize) ? exceptionText.Substring(0, this.ExceptionColumnSize) : exceptionText;
@@ -252,8 +251,7 @@ namespace Zaltetor.Components.Logging
             {
                 columnNames.Append(this.LocationColumnName + ", ");
 
-                // Remove single quotes from the text
-                string locationText = location.Replace("'", "");
+                string locationText = location;
 
                 // Trim the string if the lenfth is larger than the column length
                 locationText = (this.LocationColumnSize > 0 && locationText.Length > this.LocationColumnSize) ? locationText.Substring(0, this.LocationColumnSize) : locationText;
@@ -266,8 +264,7 @@ namespace Zaltetor.Components.Logging
             {
                 columnNames.Append(this.LogLevelColumnName + ", ");
 
-                // Remove single quotes from the text
-                string logLevelText = logLevel.ToString().Replace("'", "");
+                string logLevelText = logLevel.ToString();
 
                 // Trim the string if the lenfth is larger than the column length
                 logLevelText = (this.LogLevelColumnSize > 0 && logLevelText.Length > this.LogLevelColumnSize) ? logLevelText.Substring(0, this.LogLevelColumnSize) : logLevelText;
@@ -280,8 +277,7 @@ namespace Zaltetor.Components.Logging
             {
                 columnNames.Append(this.MessageColumnName + ", ");
                 
-                // Remove single quotes from the text
-                string messageText = message.Replace("'", "");
+                string messageText = message;
 
                 // Trim the string if the lenfth is larger than the column length
                 messageText = (this.MessageColumnSize > 0 && messageText.Length > this.MessageColumnSize) ? messageText.Substring(0, this.MessageColumnSize) : messageText;
@@ -294,8 +290,7 @@ namespace Zaltetor.Components.Logging
             {
                 columnNames.Append(this.UserColumnName + ", ");
 
-                // Remove single quotes from the text
-                string userText = user.Replace("'", "");
+                string userText = user;
 
                 // Trim the string if the lenfth is larger than the column length
                 userText = (this.UserColumnSize > 0 && userText.Length > this.UserColumnSize) ? userText.Substring(0, this.UserColumnSize) : userText;
@@ -308,7 +303,7 @@ namespace Zaltetor.Components.Logging
             {
                 columnNames.Append(this.UtcDateTimeColumnName + ", ");
                 columnValues.Append("@UtcDateTime, ");
-                parameters.Add(new SqlParameter("@UtcDateTime", DateTime.UtcNow.ToString(@"MM/dd/yyyy HH:mm:ss")));
+                parameters.Add(new SqlParameter("@UtcDateTime", DateTime.UtcNow));
             }
 
             // Form the statement to insert
@@ -369,7 +364,8 @@ namespace Zaltetor.Components.Logging
 
         #region - Private Methods -
         /// <summary>
-        /// Wraps a database name in square brackets unless it already starts with '[' and ends with ']'.
+        /// Wraps each dot-separated part of a database name in square brackets unless it already starts
+        /// with '[' and ends with ']'.
         /// </summary>
         /// <param name="columnName">A database column name to be formatted</param>
         /// <returns>The formatted database column name</returns>
@@ -379,7 +375,7 @@ namespace Zaltetor.Components.Logging
                 return columnName;
 
             if (columnName.IndexOf('[') != 0)
-                columnName = "[" + columnName;
+                columnName = "[" + columnName.Replace(".", "].[");
 
             if (columnName.LastIndexOf(']') != columnName.Length - 1)
                 columnName = columnName + "]";

@@ -188,11 +188,13 @@ namespace Zaltetor.Components.Logging
             newSubject = newSubject.Replace("$LOGLEVEL$", logLevel.ToString());
 
             // Create the new message
-            MailMessage email = new MailMessage(this.FromAddress, this.ToAddress, newSubject, emailMessage.ToString());
-            email.IsBodyHtml = true;
+            using (MailMessage email = new MailMessage(this.FromAddress, this.ToAddress, newSubject, emailMessage.ToString()))
+            {
+                email.IsBodyHtml = true;
 
-            // Send out the email 
-            this.SmtpClient.Send(email);
+                // Send out the email 
+                this.SmtpClient.Send(email);
+            }
         }
         #endregion
 

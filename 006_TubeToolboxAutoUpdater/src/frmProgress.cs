@@ -150,34 +150,45 @@ namespace TubeToolboxAutoUpdater
         {
             this.Cursor = Cursors.WaitCursor;
 
-            // Show and Refresh are forced inside Load so the window paints before the sleep and
-            // update call below hold the UI thread.
+            // Show and Refresh paint the window at once; the wait, the update and the launch run on
+            // a worker thread, so the window keeps repainting while the files download.
             this.Show();
 
             this.Refresh();
 
-            Thread.Sleep(3000);
-
-            lblVersion.Visible = false;
-
-            Zaltetor.Products.MySpaceFriendManager.AutoUpdater.Classes.AutoUpdate.Update(clientVersion);
-
-            // Start the TubeToolbox application
-            try
+            new Thread(delegate()
             {
-                // A relative name, resolved against the working directory; any launch failure is
-                // ignored and the process still exits.
-                System.Diagnostics.Process.Start("TubeToolbox.exe");
-            }
-            catch
-            { }
+                Thread.Sleep(3000);
 
-            // Close
-            Environment.Exit(0);
+                this.Invoke((MethodInvoker)delegate { lblVersion.Visible = false; });
+
+                Zaltetor.Products.MySpaceFriendManager.AutoUpdater.Classes.AutoUpdate.Update(clientVersion);
+
+                // Start the TubeToolbox application
+                try
+                {
+                    // A relative name, resolved against the working directory; a launch failure is
+                    // shown before the process exits.
+                    System.Diagnostics.Process.Start("TubeToolbox.exe");
+                }
+                catch (Exception ex)
+                {
+                    this.Invoke((MethodInvoker)delegate { MessageBox.Show(this, ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error); });
+                }
+
+                // Close
+                Environment.Exit(0);
+            }).Start();
         }
 
         private void Update_DownloadStatusUpdated(object sender, Zaltetor.Products.MySpaceFriendManager.AutoUpdater.EventArgs.DownloadStatusUpdateEventArgs ea)
         {
+            if (this.InvokeRequired)
+            {
+                this.Invoke(new Zaltetor.Products.MySpaceFriendManager.AutoUpdater.Classes.AutoUpdate.DownloadStatusUpdateEventHandler(Update_DownloadStatusUpdated), sender, ea);
+                return;
+            }
+
             // Maximum is set before Value so a larger total is accepted first; Value still throws
             // if DownloadedKb is negative or exceeds TotalKb.
             pProgress.Maximum = ea.TotalKb;
@@ -185,7 +196,7 @@ namespace TubeToolboxAutoUpdater
 
             lblCurrentFileNumber.Text = Convert.ToString(ea.CurrentFileCount);
             lblTotalFileCount.Text = Convert.ToString(ea.TotalFileCount);
-            lblStatus.Text = string.Format(Convert.ToString(ea.DownloadedKb / 1024), "#,###,###,###0.00") + " Kb of " + string.Format(Convert.ToString(ea.TotalKb / 1024), "#,###,###,###0.00") + " kb";
+            lblStatus.Text = (ea.DownloadedKb / 1024.0).ToString("#,###,###,###0.00") + " Mb of " + (ea.TotalKb / 1024.0).ToString("#,###,###,###0.00") + " Mb";
 
             // lblOf stands as the flag for all four count labels, so they are revealed once, on
             // the first status event.

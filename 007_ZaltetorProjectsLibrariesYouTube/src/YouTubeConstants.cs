@@ -155,14 +155,13 @@ namespace Zaltetor.Projects.Libraries.YouTubeLib
         public readonly static string URL_YOUTUBE_USER_SUBSCRIBERS = "http://www.youtube.com/user_subscribers?user="; // user name attached
         public readonly static string URL_YOUTUBE_USER_VIDEOS = "http://www.youtube.com/user/";  // user name attached
         /// <summary>
-        /// The tab number and the two-letter Videos code pick the profile section. The query
-        /// already follows user/, so text appended at the end lands after the Videos value, not in
-        /// the path.
+        /// The tab number and the two-letter Videos code pick the profile section. The user name
+        /// goes in the path, at {0}, before the query.
         /// </summary>
-        public readonly static string URL_YOUTUBE_USER_FAVORITES = "http://www.youtube.com/user/?tab=2&Videos=FV"; // user name attached
-        public readonly static string URL_YOUTUBE_USER_BULLETINS = "http://www.youtube.com/user/?tab=5&Videos=BL"; // user name attached
-        public readonly static string URL_YOUTUBE_USER_PLAYLISTS = "http://www.youtube.com/user/?tab=3&Videos=PL"; // user name attached
-        public readonly static string URL_YOUTUBE_USER_GROUPS = "http://www.youtube.com/user/?tab=4&Videos=GR"; // user name attached
+        public readonly static string URL_YOUTUBE_USER_FAVORITES = "http://www.youtube.com/user/{0}?tab=2&Videos=FV"; // String.Format user name
+        public readonly static string URL_YOUTUBE_USER_BULLETINS = "http://www.youtube.com/user/{0}?tab=5&Videos=BL"; // String.Format user name
+        public readonly static string URL_YOUTUBE_USER_PLAYLISTS = "http://www.youtube.com/user/{0}?tab=3&Videos=PL"; // String.Format user name
+        public readonly static string URL_YOUTUBE_USER_GROUPS = "http://www.youtube.com/user/{0}?tab=4&Videos=GR"; // String.Format user name
         /// <summary>
         /// Prefix ending in add_user=, followed by the user name to subscribe to.
         /// </summary>

@@ -54,8 +54,6 @@ namespace Zaltetor.Products.MySpaceFriendManager.AutoUpdater.Classes
                             CurrentFileCount = fileNumber,
                             TotalFileCount = fileCount
                         });
-                        // The update runs on the progress window's thread: let it repaint.
-                        System.Windows.Forms.Application.DoEvents();
                     }
                 }
             }

@@ -180,7 +180,12 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Common
                                     }
                                 case 6:
                                 {
-                                    OS = "Windows Vista";
+                                    if (os.Version.Minor == 0)
+                                    {
+                                        OS = "Windows Vista";
+                                        break;
+                                    }
+                                    OS = "Windows 7";
                                     break;
                                 }
                                 case 7:
@@ -207,7 +212,7 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Common
         {
             if (AppVariables.IsDebugMode)
             {
-                AppVariables.Log.LogMessage(Zaltetor.Framework.Interfaces.LogLevels.Debug, info, Message + " ----- " + info);
+                AppVariables.Log.LogMessage(Zaltetor.Framework.Interfaces.LogLevels.Debug, location, Message + " ----- " + info);
             }
         }
         public static void LoadDailyTotals()
@@ -327,14 +332,14 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Common
             returnVal = returnVal.Replace("# VN#", toVideo);
             returnVal = returnVal.Replace("# vn #", toVideo);
 
-            returnVal = returnVal.Replace("#DT#", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("#Dt#", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("#dt#", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("#dT#", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("# DT #", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("#DT #", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("# DT#", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
-            returnVal = returnVal.Replace("# dt #", DateTime.Now.ToString("MMM dd, yyyy hh:mm:ss"));
+            returnVal = returnVal.Replace("#DT#", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("#Dt#", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("#dt#", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("#dT#", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("# DT #", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("#DT #", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("# DT#", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
+            returnVal = returnVal.Replace("# dt #", DateTime.Now.ToString("MMM dd, yyyy HH:mm:ss"));
 
             return returnVal;
         }
