@@ -287,8 +287,7 @@ namespace AxMEDIALib
             {
                 throw new AxHost.InvalidActiveXStateException("MediaFile", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            object[] argumentValues = new object[] { playbackFile, loopMe, false, false };
-            object[] args = argumentValues;
+            object[] args = new object[] { playbackFile, loopMe, false, false };
             Type mediaInterfaceType = typeof(MEDIALib._DMedia);
             System.Reflection.MethodInfo mediaFileMethod = mediaInterfaceType.GetMethod("MediaFile");
             return (int) mediaFileMethod.Invoke(this.ocx, args);
@@ -354,7 +353,7 @@ namespace AxMEDIALib
             {
                 throw new AxHost.InvalidActiveXStateException("MediaSpeed", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            return (double) this.ocx.MediaSpeed(speed);
+            return this.ocx.MediaSpeed(speed);
         }
 
         public virtual void SeekTo(int seekPosition)
