@@ -305,31 +305,25 @@ namespace MEDIALib {
             }
         }
         
-        /// <summary>
-        /// Arguments are passed on unchanged in the delegate's order: Button, Shift, x, y.
-        /// </summary>
-        public void MouseUp(short a, short b, int c, int d) {
+        public void MouseUp(short Button, short Shift, int x, int y) {
             if ((this.m_MouseUpDelegate != null)) {
-                this.m_MouseUpDelegate(a, b, c, d);
+                this.m_MouseUpDelegate(Button, Shift, x, y);
             }
         }
         
-        /// <summary>
-        /// Same order as MouseUp: Button, Shift, x, y.
-        /// </summary>
-        public void MouseMove(short a, short b, int c, int d) {
+        public void MouseMove(short Button, short Shift, int x, int y) {
             if ((this.m_MouseMoveDelegate != null)) {
-                this.m_MouseMoveDelegate(a, b, c, d);
+                this.m_MouseMoveDelegate(Button, Shift, x, y);
             }
         }
         
         /// <summary>
-        /// b and g are ref, so whatever the handler writes to them goes back to the control through
-        /// this call. With no handler they go back unchanged.
+        /// Description and CancelDisplay are ref, so whatever the handler writes to them goes back to
+        /// the control through this call. With no handler they go back unchanged.
         /// </summary>
-        public void Error(short a, ref string b, int c, string d, string e, int f, ref bool g) {
+        public void Error(short Number, ref string Description, int Scode, string Source, string HelpFile, int HelpContext, ref bool CancelDisplay) {
             if ((this.m_ErrorDelegate != null)) {
-                this.m_ErrorDelegate(a, ref b, c, d, e, f, ref g);
+                this.m_ErrorDelegate(Number, ref Description, Scode, Source, HelpFile, HelpContext, ref CancelDisplay);
             }
         }
         
@@ -345,33 +339,27 @@ namespace MEDIALib {
             }
         }
         
-        /// <summary>
-        /// The file name comes first, then the position.
-        /// </summary>
-        public void MediaPosition(string a, int b) {
+        public void MediaPosition(string TimeLength, int Position) {
             if ((this.m_MediaPositionDelegate != null)) {
-                this.m_MediaPositionDelegate(a, b);
+                this.m_MediaPositionDelegate(TimeLength, Position);
             }
         }
         
-        /// <summary>
-        /// Passed on in the order Channel, VULevel, peakLevel.
-        /// </summary>
-        public void VUPeakLevel(short a, short b, short c) {
+        public void VUPeakLevel(short nChannels, short leftMeter, short rightMeter) {
             if ((this.m_VUPeakLevelDelegate != null)) {
-                this.m_VUPeakLevelDelegate(a, b, c);
+                this.m_VUPeakLevelDelegate(nChannels, leftMeter, rightMeter);
             }
         }
         
-        public void CDMute(bool a) {
+        public void CDMute(bool bMuteFlag) {
             if ((this.m_CDMuteDelegate != null)) {
-                this.m_CDMuteDelegate(a);
+                this.m_CDMuteDelegate(bMuteFlag);
             }
         }
         
-        public void CDVolume(int a) {
+        public void CDVolume(int lVolume) {
             if ((this.m_CDVolumeDelegate != null)) {
-                this.m_CDVolumeDelegate(a);
+                this.m_CDVolumeDelegate(lVolume);
             }
         }
     }
@@ -403,12 +391,12 @@ namespace MEDIALib {
         /// tries again.
         /// </summary>
         private void Init() {
-            IConnectionPoint tmp;
-            // This id selects the event connection point. It has to match the source interface the
-            // control exposes, or FindConnectionPoint fails and no event can be subscribed.
-            Guid tmp_guid = new Guid(new byte[] {0x4E, 0x60, 0x3A, 0x98, 0xAA, 0x70, 0x01, 0x4A, 0xB3, 0xDF, 0xD6, 0x24, 0x91, 0x60, 0x7C, 0x68});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp_guid, out tmp);
-            this.m_ConnectionPoint = tmp;
+            IConnectionPoint connectionPoint;
+            // The source interface's id selects the event connection point; if the control exposes
+            // no such interface, FindConnectionPoint fails and no event can be subscribed.
+            Guid eventsInterfaceId = typeof(_DMediaEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventsInterfaceId, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             // A fresh list each time, so helpers from a released connection are never carried
             // over.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -450,7 +438,7 @@ namespace MEDIALib {
                     // Delegate.Equals compares the invocation list, so a new delegate made from
                     // the same method and target matches one added earlier.
                     if (((sinkHelper.m_ClickDelegate != null) 
-                                && (sinkHelper.m_ClickDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_ClickDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         // count was read before RemoveAt, so 1 here means the helper just removed
@@ -501,7 +489,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_DblClickDelegate != null) 
-                                && (sinkHelper.m_DblClickDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_DblClickDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -545,7 +533,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_MouseUpDelegate != null) 
-                                && (sinkHelper.m_MouseUpDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_MouseUpDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -589,7 +577,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_MouseMoveDelegate != null) 
-                                && (sinkHelper.m_MouseMoveDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_MouseMoveDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -633,7 +621,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_ErrorDelegate != null) 
-                                && (sinkHelper.m_ErrorDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_ErrorDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -677,7 +665,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_FinishedDelegate != null) 
-                                && (sinkHelper.m_FinishedDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_FinishedDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -721,7 +709,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_FileLoadedDelegate != null) 
-                                && (sinkHelper.m_FileLoadedDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_FileLoadedDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -765,7 +753,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_MediaPositionDelegate != null) 
-                                && (sinkHelper.m_MediaPositionDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_MediaPositionDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -809,7 +797,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_VUPeakLevelDelegate != null) 
-                                && (sinkHelper.m_VUPeakLevelDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_VUPeakLevelDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -853,7 +841,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_CDMuteDelegate != null) 
-                                && (sinkHelper.m_CDMuteDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_CDMuteDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -897,7 +885,7 @@ namespace MEDIALib {
                 for (index = 0; (index < count); index = (index + 1)) {
                     _DMediaEvents_SinkHelper sinkHelper = ((_DMediaEvents_SinkHelper)(this.m_aEventSinkHelpers[index]));
                     if (((sinkHelper.m_CDVolumeDelegate != null) 
-                                && (sinkHelper.m_CDVolumeDelegate.Equals(value) == true))) {
+                                && (sinkHelper.m_CDVolumeDelegate.Equals(value)))) {
                         this.m_aEventSinkHelpers.RemoveAt(index);
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         if ((count == 1)) {
@@ -960,60 +948,57 @@ namespace MEDIALib {
     [ComVisible(false)]
     public interface _DMediaEvents_Event {
         
-        /// <summary>
-        /// 64 is TypeLibFuncFlags.FHidden, which hides the add_ methods from type library browsers.
-        /// </summary>
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_Click(_DMediaEvents_ClickEventHandler value);
         
         void remove_Click(_DMediaEvents_ClickEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_DblClick(_DMediaEvents_DblClickEventHandler value);
         
         void remove_DblClick(_DMediaEvents_DblClickEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_MouseUp(_DMediaEvents_MouseUpEventHandler value);
         
         void remove_MouseUp(_DMediaEvents_MouseUpEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_MouseMove(_DMediaEvents_MouseMoveEventHandler value);
         
         void remove_MouseMove(_DMediaEvents_MouseMoveEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_Error(_DMediaEvents_ErrorEventHandler value);
         
         void remove_Error(_DMediaEvents_ErrorEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_Finished(_DMediaEvents_FinishedEventHandler value);
         
         void remove_Finished(_DMediaEvents_FinishedEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_FileLoaded(_DMediaEvents_FileLoadedEventHandler value);
         
         void remove_FileLoaded(_DMediaEvents_FileLoadedEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_MediaPosition(_DMediaEvents_MediaPositionEventHandler value);
         
         void remove_MediaPosition(_DMediaEvents_MediaPositionEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_VUPeakLevel(_DMediaEvents_VUPeakLevelEventHandler value);
         
         void remove_VUPeakLevel(_DMediaEvents_VUPeakLevelEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_CDMute(_DMediaEvents_CDMuteEventHandler value);
         
         void remove_CDMute(_DMediaEvents_CDMuteEventHandler value);
         
-        [TypeLibFunc(64)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void add_CDVolume(_DMediaEvents_CDVolumeEventHandler value);
         
         void remove_CDVolume(_DMediaEvents_CDVolumeEventHandler value);
@@ -1021,24 +1006,23 @@ namespace MEDIALib {
     
     /// <summary>
     /// Shares _DMedia's GUID and names MediaClass as its coclass, so new Media() in C# creates a
-    /// MediaClass. 34 is 32 + 2, TypeLibTypeFlags.FControl and FCanCreate.
+    /// MediaClass.
     /// </summary>
     [ComImport()]
     [Guid("81C410CC-F6B7-4B8A-88DD-BA3EE5CF8760")]
-    [TypeLibType(((short)34))]
+    [TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
     [CoClass(typeof(MediaClass))]
     public interface Media : _DMedia, _DMediaEvents_Event {
     }
     
     /// <summary>
-    /// ClassInterface(0) is ClassInterfaceType.None, so no class interface is generated and callers
-    /// use the listed interfaces. ComSourceInterfaces takes a NUL-separated list ending in a double
+    /// No class interface is generated, so callers use the listed interfaces. ComSourceInterfaces takes a NUL-separated list ending in a double
     /// NUL, here holding the single entry _DMediaEvents.
     /// </summary>
     [ComImport()]
     [Guid("81C410CF-F6B7-4B8A-88DD-BA3EE5CF8760")]
-    [TypeLibType(((short)34))]
-    [ClassInterface(((short)0))]
+    [TypeLibType(TypeLibTypeFlags.FControl | TypeLibTypeFlags.FCanCreate)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("MEDIALib._DMediaEvents\0\0")]
     public class MediaClass : _DMedia, Media, _DMediaEvents_Event {
         
