@@ -29,7 +29,7 @@ namespace Zaltetor.Components.Logging
         }
 
       
-        /// <param name="loggers">The faade implementation of the logging framework(s) being used.</param>
+        /// <param name="loggers">The facade implementation of the logging framework(s) being used.</param>
         /// <param name="logLevel">The current application log level as per the Zaltetor.Framework.Interfaces.LogLevels</param>
         public CompositeLogger(IEnumerable<Logger> loggers, LogLevels logLevel)
         {
@@ -44,7 +44,7 @@ namespace Zaltetor.Components.Logging
 
         #region - [Methods] > Public > Logging Methods -
 
-        /// <param name="logger">The faade implementation of the logging framework(s) being used.</param>
+        /// <param name="logger">The facade implementation of the logging framework(s) being used.</param>
         public void AddLogger(Logger logger)
         {
             if (logger == null)
@@ -77,7 +77,7 @@ namespace Zaltetor.Components.Logging
 
         #region - [Methods] > Public > Configuration Methods -
 
-        /// <param name="logger">The faade implementation of the logging framework(s) being used.</param>
+        /// <param name="logger">The facade implementation of the logging framework(s) being used.</param>
         public void RemoveLogger(Logger logger)
         {
             if (logger == null)
