@@ -6,23 +6,19 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Data {
     /// Connection pooling manager for Sql Ce database used in projects.
     /// </summary>
     public class SqlCeConnectionPool {
-        /// <summary>
-        /// Field names do not match their contents; FileLocation and ConnectionString read these by
-        /// position, so change the values, not which field each getter uses.
-        /// </summary>
         internal static string databasePath = @"\Statistics.sdf";
         /// <summary>
         /// Format template whose {0} is filled with databasePath by ConnectionString; it sets pool
         /// bounds 5 to 15 and encryption. The "." before {0} makes it name the same file as
         /// FileLocation.
         /// </summary>
-        internal static string databasePassword = "Data Source=.{0};min pool size=5;max pool size=15;Encrypt=TRUE";
+        internal static string connectionStringFormat = "Data Source=.{0};min pool size=5;max pool size=15;Encrypt=TRUE";
         /// <summary>
         /// Returned as sDataDirectory, so FileLocation joins this with databasePath into
         /// @".\Statistics.sdf", in the working directory.
         /// </summary>
-        internal static string databaseUser = @".";
-        internal static string databaseServer = "ErrorBase.txt";
+        internal static string dataDirectory = @".";
+        internal static string errorBaseFile = "ErrorBase.txt";
         internal static bool corruptionDetected;
         internal static bool connectionValidated;
         /// <summary>
@@ -66,12 +62,12 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Data {
         /// </summary>
         public static string ConnectionString {
             // Fetchs the connection string from location.
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return string.Format(databasePassword, databasePath); }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return string.Format(connectionStringFormat, databasePath); }
         }
 
         public static string sDataDirectory {
             // Fetchs the data directory.
-            [MethodImpl(MethodImplOptions.NoInlining)] get { return databaseUser; }
+            [MethodImpl(MethodImplOptions.NoInlining)] get { return dataDirectory; }
         }
     }
 }
