@@ -120,7 +120,7 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Web {
             internal string rawResponse;
             internal ResultMessages messageCode;
             internal ResultTypes typeCode;
-            internal bool hasResponse;
+            internal bool hasException;
 
             /// <summary>
             /// True for both a null and an empty response body.
@@ -134,10 +134,8 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Web {
             /// Returns true if any exception happened.
             /// </summary>
             public bool HasException {
-                // Backed by hasResponse despite the name; this flag reports an exception, not the
-                // presence of a response.
-                [MethodImpl(MethodImplOptions.NoInlining)] get { return hasResponse; }
-                [MethodImpl(MethodImplOptions.NoInlining)] set { hasResponse = value; }
+                [MethodImpl(MethodImplOptions.NoInlining)] get { return hasException; }
+                [MethodImpl(MethodImplOptions.NoInlining)] set { hasException = value; }
             }
 
             /// <summary>

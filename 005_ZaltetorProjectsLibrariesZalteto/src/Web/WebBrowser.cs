@@ -22,11 +22,11 @@ namespace Zaltetor.Projects.Libraries.ZaltetorLib.Web {
     public class WebUtilities {
         /// <summary>
         /// InternetGetConnectedState returns true when a connection is reported; the flags are
-        /// written back through the ref argument and p1 must be 0.
+        /// written back through the ref argument and reserved must be 0.
         /// </summary>
         [DllImport("WININET", EntryPoint = "InternetGetConnectedState", CharSet = CharSet.Auto)]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        private static extern bool GetConnectedState(ref ConnectionStateFlags p0, int p1);
+        private static extern bool GetConnectedState(ref ConnectionStateFlags flags, int reserved);
 
         /// <summary>
         /// The kinds of connection reported, such as "Lan" or "Modem, Proxy", or "Offline" when
