@@ -1,6 +1,6 @@
 /*
- * Account levels stored as integers 1, 10 and 100 (hex 0x1, 0xA, 0x64); any other stored number
- * casts to an unnamed value.
+ * Account levels stored as integers 1, 10 and 100; any other stored number casts to an unnamed
+ * value.
  */
 namespace Zaltetor.Projects.Libraries.YouTubeLib.Data
 {
@@ -12,8 +12,8 @@ namespace Zaltetor.Projects.Libraries.YouTubeLib.Data
 
     public enum AccountTypes
     {
-        Personal = 0x1,
-        Power = 0xA,
-        Professional = 0x64
+        Personal = 1,
+        Power = 10,
+        Professional = 100
     }
 }

@@ -8,7 +8,7 @@ namespace Zaltetor.Projects.Libraries.YouTubeLib.Data
     /// </summary>
     public enum GroupTypes
     {
-        UserGroup = 0x1, // CMC and RMC
-        VideoGroup = 0x2 // CMC and RMC
+        UserGroup = 1, // CMC and RMC
+        VideoGroup = 2 // CMC and RMC
     }
 }
