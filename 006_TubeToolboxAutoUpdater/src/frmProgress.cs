@@ -97,7 +97,7 @@ namespace TubeToolboxAutoUpdater
             this.pProgress.TabIndex = 8;
             this.lblStatus.AutoSize = true;
             this.lblStatus.BackColor = System.Drawing.Color.Transparent;
-            this.lblStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblStatus.Font = new System.Drawing.Font("Microsoft Sans Serif", 14F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.lblStatus.ForeColor = System.Drawing.Color.White;
             this.lblStatus.Location = new System.Drawing.Point(121, 23);
             this.lblStatus.Name = "lblStatus";
@@ -113,7 +113,7 @@ namespace TubeToolboxAutoUpdater
             this.lblFileName.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.BackColor = System.Drawing.Color.FromArgb(((int)(50)), ((int)(50)), ((int)(50)));
+            this.BackColor = System.Drawing.Color.FromArgb(50, 50, 50);
             this.ClientSize = new System.Drawing.Size(431, 131);
             this.Controls.Add(this.lblFileName);
             this.Controls.Add(this.lblFile);
