@@ -222,7 +222,7 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Common
             AppVariables.TotalCommentsSentToday = AppVariables.youTubeAPI.GetDailyCommentCount();
             AppVariables.TotalSubscriptionsSentToday = AppVariables.youTubeAPI.GetDailySubscriptionCount();
         }
-        public static string DD(String input, String key)
+        public static string Decrypt(String input, String key)
         {
             if (input == null) { return string.Empty; }
             if (input.Length < 1) { return input; }
@@ -260,9 +260,9 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Common
         {
             Random rndDecrypt = new Random();
             string decryptKey = rndDecrypt.Next(99, 125).ToString();
-            return DD(strIn, decryptKey);
+            return Decrypt(strIn, decryptKey);
         }
-        private static string DE(String input, String key)
+        private static string Encrypt(String input, String key)
         {
             if (input.Length < 1) { return input; }
             byte[] plainText = Encoding.Unicode.GetBytes(input);
@@ -279,22 +279,22 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Common
 
             byte[] keyBytes = encoding.GetBytes(AppFunctions.a("~YOUR_ENCRYPTION_KEY"));
             
-            ICryptoTransform encryptorRandom = RijndaelCipher.CreateEncryptor(keyBytes, null);
+            ICryptoTransform encryptor = RijndaelCipher.CreateEncryptor(keyBytes, null);
 
-            MemoryStream memoryStreamRandom = new MemoryStream();
-            CryptoStream csShuffleRandom = new CryptoStream(memoryStreamRandom, encryptorRandom, CryptoStreamMode.Write);
+            MemoryStream memoryStream = new MemoryStream();
+            CryptoStream cs = new CryptoStream(memoryStream, encryptor, CryptoStreamMode.Write);
 
-            csShuffleRandom.Write(plainText, 0, plainText.Length);
-            csShuffleRandom.Close();
-            Byte[] bytesShuffleRandom = memoryStreamRandom.ToArray();
+            cs.Write(plainText, 0, plainText.Length);
+            cs.Close();
+            Byte[] cipherBytes = memoryStream.ToArray();
 
-            return Convert.ToBase64String(bytesShuffleRandom);
+            return Convert.ToBase64String(cipherBytes);
         }
         public static string DoEncrypt(String strIn)
         {
             Random rndEncrypt = new Random();
             string encryptKey = rndEncrypt.Next(1, 1000).ToString();
-            return DE(strIn, encryptKey);
+            return Encrypt(strIn, encryptKey);
         }
         public static string ReplacePlaceholders(String inputString, String toChannel, Zaltetor.Projects.Libraries.YouTubeLib.Data.YouTubeAccount fromAccount, String toVideo)
         {

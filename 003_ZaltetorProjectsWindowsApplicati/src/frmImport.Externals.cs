@@ -1,6 +1,0 @@
-namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
-{
-    public partial class frmImport : frmBase
-    {
-    }
-}

@@ -1,7 +1,0 @@
-namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
-{
-
-    public partial class frmLoginCheck : frmBase
-    {
-    }
-}

@@ -1,9 +1,0 @@
-using System.Windows.Forms;
-
-namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
-{
-
-    public partial class frmNoSubscriptionInvites : frmBase
-    {
-    }
-}

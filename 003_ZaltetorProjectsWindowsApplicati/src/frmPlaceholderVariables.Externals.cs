@@ -1,9 +1,0 @@
-using System.Windows.Forms;
-using Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms;
-
-namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
-{
-    public partial class frmPlaceholderVariables : frmBase
-    {
-    }
-}
