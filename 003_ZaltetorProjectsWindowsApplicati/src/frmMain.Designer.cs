@@ -21,9 +21,9 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
                 try
                 {
 
-                    foreach (var selectedRow in dataGridVideos.SelectedRows)
+                    foreach (DataGridViewRow selectedRow in dataGridVideos.SelectedRows)
                     {
-                        return dataGridVideos.Rows[((DataGridViewRow)selectedRow).Index].Cells["ID"].Value.ToString();
+                        return dataGridVideos.Rows[selectedRow.Index].Cells["ID"].Value.ToString();
 
                     }
                     return "";
@@ -219,9 +219,9 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
             {
                 try
                 {
-                    foreach (var selectedRow in dataGridVideos.SelectedRows)
+                    foreach (DataGridViewRow selectedRow in dataGridVideos.SelectedRows)
                     {
-                        return dataGridVideos.Rows[((DataGridViewRow)selectedRow).Index].Cells["Username"].Value.ToString();
+                        return dataGridVideos.Rows[selectedRow.Index].Cells["Username"].Value.ToString();
                     }
                     return "";
                 }

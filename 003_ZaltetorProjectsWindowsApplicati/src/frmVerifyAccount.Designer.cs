@@ -69,11 +69,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
 
                 if (this.DialogResult == DialogResult.OK)
                 {
-                    if (rdoFirstOption.Checked == true)
+                    if (rdoFirstOption.Checked)
                     {
                         return txtFirstOption.Text;
                     }
-                    else if (rdoSecondOption.Checked == true)
+                    else if (rdoSecondOption.Checked)
                     {
                         return txtSecondOption.Text;
                     }
@@ -95,11 +95,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
             {
                 if (this.DialogResult == DialogResult.OK)
                 {
-                    if (rdoFirstOption.Checked == true)
+                    if (rdoFirstOption.Checked)
                     {
                         return txtFirstOption.Text;
                     }
-                    else if (rdoSecondOption.Checked == true)
+                    else if (rdoSecondOption.Checked)
                     {
                         return txtSecondOption.Text;
                     }
@@ -121,11 +121,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
             {
                 if (this.DialogResult == DialogResult.OK)
                 {
-                    if (rdoFirstOption.Checked == true)
+                    if (rdoFirstOption.Checked)
                     {
                         return txtFirstOption.Text;
                     }
-                    else if (rdoSecondOption.Checked == true)
+                    else if (rdoSecondOption.Checked)
                     {
                         return txtSecondOption.Text;
                     }
@@ -147,11 +147,11 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
             {
                 if (this.DialogResult == DialogResult.OK)
                 {
-                    if (rdoFirstOption.Checked == true)
+                    if (rdoFirstOption.Checked)
                     {
                         return txtFirstOption.Text;
                     }
-                    else if (rdoSecondOption.Checked == true)
+                    else if (rdoSecondOption.Checked)
                     {
                         return txtSecondOption.Text;
                     }
