@@ -1016,8 +1016,9 @@ namespace MEDIALib {
     }
     
     /// <summary>
-    /// No class interface is generated, so callers use the listed interfaces. ComSourceInterfaces takes a NUL-separated list ending in a double
-    /// NUL, here holding the single entry _DMediaEvents.
+    /// No class interface is generated, so callers use the listed interfaces. ComSourceInterfaces
+    /// takes a NUL-separated list ending in a double NUL, here holding the single entry
+    /// _DMediaEvents.
     /// </summary>
     [ComImport()]
     [Guid("81C410CF-F6B7-4B8A-88DD-BA3EE5CF8760")]

@@ -23,7 +23,7 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
 
                     foreach (DataGridViewRow selectedRow in dataGridVideos.SelectedRows)
                     {
-                        return dataGridVideos.Rows[selectedRow.Index].Cells["ID"].Value.ToString();
+                        return selectedRow.Cells["ID"].Value.ToString();
 
                     }
                     return "";
@@ -221,7 +221,7 @@ namespace Zaltetor.Projects.WindowsApplications.TubeToolbox.Forms
                 {
                     foreach (DataGridViewRow selectedRow in dataGridVideos.SelectedRows)
                     {
-                        return dataGridVideos.Rows[selectedRow.Index].Cells["Username"].Value.ToString();
+                        return selectedRow.Cells["Username"].Value.ToString();
                     }
                     return "";
                 }
